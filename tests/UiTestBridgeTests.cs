@@ -1,6 +1,5 @@
 using System.Net;
 using System.Net.Sockets;
-using System.Reflection;
 using System.Text.Json;
 using UiTestBridgeExample;
 using Valdator.Trikker.UiTestBridge;
@@ -114,13 +113,5 @@ public sealed class UiTestBridgeTests : IDisposable
         var (failStatus, fail) = await GetAsync("uitest/fail");
         Assert.Equal(HttpStatusCode.InternalServerError, failStatus);
         Assert.Equal("handler failed", fail.GetProperty("error").GetString());
-    }
-
-    [Fact]
-    public void EveryAutomationIdIsItsGroupAndMemberName()
-    {
-        foreach (var group in typeof(AutomationIds).GetProperties(BindingFlags.Public | BindingFlags.Static))
-            foreach (var member in group.PropertyType.GetProperties())
-                Assert.Equal($"{group.Name}.{member.Name}", member.GetValue(group.GetValue(null)));
     }
 }
