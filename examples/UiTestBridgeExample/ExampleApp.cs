@@ -25,16 +25,14 @@ public sealed class ExampleApp
         ScrollBody = new ScrollViewer { Width = 300, Height = 500, Padding = new Thickness(4, 6, 4, 6), Content = body };
         Place(root, ScrollBody, AutomationIds.DisclaimerDialog.Scroll_Body, 20, 80);
 
-        Window = new Window { Content = root };
-        Bridge = new UiTestBridge(Window, () => Window.Content != null);
+        var window = new Window { Content = root };
+        Bridge = new UiTestBridge(window, () => window.Content != null);
         Bridge.RegisterCommand("scroll-offset", (ctx, segments) =>
         {
             UiTestBridge.SendJson(ctx.Response, new { verticalOffset = ScrollBody.VerticalOffset });
             return Task.CompletedTask;
         });
     }
-
-    public Window Window { get; }
 
     public ScrollViewer ScrollBody { get; }
 
