@@ -7,7 +7,7 @@ namespace DirectN
 {
     [SupportedOSPlatform("windows5.1.2600")]
     [GeneratedComInterface, Guid("2a6e293b-2595-11d3-b64c-00c04f79498e")]
-    public partial interface IAnalogRadioTuningSpace : ITuningSpace, IDispatch
+    public partial interface IAnalogRadioTuningSpace : ITuningSpace
     {
         /// <summary>
         /// PreserveSig keeps the HRESULT as the return value, so failures are not turned into

@@ -4,11 +4,8 @@ using System.Runtime.CompilerServices;
 
 namespace DirectN
 {
-    /// <summary>
-    /// A plain interface, not [GeneratedComInterface]: the generator refuses an interface with two
-    /// generated bases (SYSLIB1090), and IAnalogRadioTuningSpace lists both ITuningSpace and this.
-    /// </summary>
-    public interface IDispatch
+    [GeneratedComInterface, Guid("00020400-0000-0000-c000-000000000046")]
+    public partial interface IDispatch
     {
     }
 }
