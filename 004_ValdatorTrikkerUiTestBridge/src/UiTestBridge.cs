@@ -67,9 +67,13 @@ public sealed class UiTestBridge
         catch (Exception ex)
         {
             // Any exception, including one from a registered handler, becomes a 500 with its
-            // message.
-            ctx.Response.StatusCode = 500;
-            SendJson(ctx.Response, new { error = ex.Message });
+            // message, unless the reply was already sent or the client has gone.
+            try
+            {
+                ctx.Response.StatusCode = 500;
+                SendJson(ctx.Response, new { error = ex.Message });
+            }
+            catch { /* the response is already closed */ }
         }
     }
 
