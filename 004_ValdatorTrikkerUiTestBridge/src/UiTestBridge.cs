@@ -150,26 +150,25 @@ public sealed class UiTestBridge
                 // Off-screen targets are scrolled into the viewport before measuring.
                 if (scroller is not null)
                 {
-                    var sv = scroller;
-                    var elLogicalInVp = element.TransformToVisual(sv).TransformPoint(new Windows.Foundation.Point(0, 0));
+                    var elLogicalInVp = element.TransformToVisual(scroller).TransformPoint(new Windows.Foundation.Point(0, 0));
                     var elTop = elLogicalInVp.Y;
                     var elBot = elTop + element.ActualHeight;
-                    var vpH = sv.ViewportHeight;
+                    var vpH = scroller.ViewportHeight;
                     double? targetOffset = null;
                     // Scroll so the element sits 8 logical units inside the viewport edge.
                     // Example: offset 200, element top at -30 gives target 162; offset 200,
                     // viewport 500, element bottom at 540 gives target 248.
                     if (elTop < 0)
-                        targetOffset = sv.VerticalOffset + elTop - 8;
+                        targetOffset = scroller.VerticalOffset + elTop - 8;
                     else if (elBot > vpH)
-                        targetOffset = sv.VerticalOffset + (elBot - vpH) + 8;
+                        targetOffset = scroller.VerticalOffset + (elBot - vpH) + 8;
                     if (targetOffset.HasValue)
                     {
                         // Negative offsets are clamped to zero. Animation is disabled and layout
                         // forced so the position measured below already reflects the new offset
                         // rather than a scroll still in progress.
-                        sv.ChangeView(null, Math.Max(0, targetOffset.Value), null, disableAnimation: true);
-                        sv.UpdateLayout();
+                        scroller.ChangeView(null, Math.Max(0, targetOffset.Value), null, disableAnimation: true);
+                        scroller.UpdateLayout();
                     }
                 }
 
