@@ -195,7 +195,7 @@ public sealed class UiTestBridge
         if (result == null)
         {
             ctx.Response.StatusCode = 404;
-            SendJson(ctx.Response, new { error = $"Element '{name}' (index {index}) not found in visual tree", matchCount = matchCount });
+            SendJson(ctx.Response, new { error = $"Element '{name}' (index {index}) not found in visual tree", matchCount });
             return;
         }
 
